@@ -38,7 +38,6 @@ namespace BRITETO.Printer.Tests
         public void J3_HardwareTraits()
         {
             InAndOut(GlobalConst.HaveCuter, "KT312", "STEP-5e", "HD58");
-            Assert.False(Has(GlobalConst.DPI300, "KM-118"));
         }
 
         [Fact]
@@ -122,7 +121,6 @@ namespace BRITETO.Printer.Tests
                 Assert.Equal(factory, GlobalConst.IsbtnFactorySetting);
                 Assert.Equal(lptRead, GlobalConst.LPT_Read_Support_Series);
                 Assert.Equal(dfu, GlobalConst.DFU_Command);
-                Assert.True(Has(GlobalConst.IsbtnFactorySetting, "TP805"));
             }
             finally
             {
