@@ -227,8 +227,8 @@ namespace BRITETO.Printer
         public static string T300_ParameterSetting = "HM-T300,";
 
         /// <summary>
-        /// RFID models that take the MPT8 format. This is the same set as IsbtnRFID, and
-        /// MPT8_Serial adds AR5C.
+        /// RFID models that take the MPT8 format. IsbtnRFID and MPT8_Serial hold these models
+        /// and also AR5C.
         /// </summary>
         public static string MPT8_ParameterSetting = "M81,MPT8,M-8,";
 
