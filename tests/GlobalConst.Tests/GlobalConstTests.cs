@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BRITETO.Printer.Tests
 {
-    // One class, so xunit runs these one after another: the J12 test changes a static field.
+    // One class, so xunit runs these one after another: the reassignment test changes a static field.
     public class GlobalConstTests
     {
         // The caller's rule: a model is in a list when it is an exact entry of it.
@@ -22,69 +22,69 @@ namespace BRITETO.Printer.Tests
         }
 
         [Fact]
-        public void J1_LibraryBuildsForNetStandard20()
+        public void LibraryBuildsForNetStandard20()
         {
             var target = typeof(GlobalConst).Assembly.GetCustomAttribute<TargetFrameworkAttribute>();
             Assert.Equal(".NETStandard,Version=v2.0", target.FrameworkName);
         }
 
         [Fact]
-        public void J2_SupportedModels()
+        public void SupportedModels()
         {
             InAndOut(GlobalConst.AllPrinter, "KT312", "京麦S2", "KM-100NET");
         }
 
         [Fact]
-        public void J3_HardwareTraits()
+        public void HardwareTraits()
         {
             InAndOut(GlobalConst.HaveCuter, "KT312", "STEP-5e", "HD58");
         }
 
         [Fact]
-        public void J4_SeriesAndGroups()
+        public void SeriesAndGroups()
         {
             InAndOut(GlobalConst.PPTII_Serial, "SATMR2", "HKA57", "TP805");
         }
 
         [Fact]
-        public void J5_ParameterSettingFormat()
+        public void ParameterSettingFormat()
         {
             InAndOut(GlobalConst.LPG4_ParameterSetting, "JT888", "Q56C", "BEST G42D");
             Assert.False(Has(GlobalConst.HD_ParameterSetting, "HD100"));
         }
 
         [Fact]
-        public void J6_ToolFunctions()
+        public void ToolFunctions()
         {
             InAndOut(GlobalConst.IsGDS, "HD100", "HY3000", "KM-100");
         }
 
         [Fact]
-        public void J7_CommandLanguageAndDriver()
+        public void CommandLanguageAndDriver()
         {
             InAndOut(GlobalConst.TSPL_PrinterList, "DL-886A", "KM-300S", "TP805");
         }
 
         [Fact]
-        public void J8_FirmwareDownload()
+        public void FirmwareDownload()
         {
             InAndOut(GlobalConst.DFU_YModem, "KT312", "K144HS0", "MPT725");
         }
 
         [Fact]
-        public void J9_CutCommand()
+        public void CutCommand()
         {
             InAndOut(GlobalConst.CutCMD_TP808, "TP-6030", "POS80D", "TP805");
         }
 
         [Fact]
-        public void J10_StatusAndConnection()
+        public void StatusAndConnection()
         {
             InAndOut(GlobalConst.NIsAutoReturnStatus, "MAX 58", "MPTII-LV", "MPT-II(BT4.0)");
         }
 
         [Fact]
-        public void J11_CompositesHoldTheirParts()
+        public void CompositesHoldTheirParts()
         {
             Assert.StartsWith(GlobalConst.TP80_ParameterSetting + GlobalConst.Deli_POS + GlobalConst.SM_S, GlobalConst.IsbtnParameterSetting);
             Assert.EndsWith(GlobalConst.TP_Serial, GlobalConst.LPT_Read_Support_Series);
@@ -108,7 +108,7 @@ namespace BRITETO.Printer.Tests
         }
 
         [Fact]
-        public void J12_ReassignedListLeavesCompositesAlone()
+        public void ReassignedListLeavesCompositesAlone()
         {
             string old = GlobalConst.TP_Serial;
             string factory = GlobalConst.IsbtnFactorySetting;
